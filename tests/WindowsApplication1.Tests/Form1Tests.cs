@@ -179,5 +179,26 @@ namespace WindowsApplication1.Tests
             Assert.Equal("1 Век = 100 Год", File.ReadAllText(path));
             File.Delete(path);
         }
+
+        [Fact]
+        public void About_ShowsAgreementPictureAndIcon_OkCloses()
+        {
+            string agreement = null;
+            bool picture = false, icon = false;
+
+            this.WhileModal(() => this.form.Button2.PerformClick(), dialog =>
+            {
+                Form2 about = (Form2)dialog;
+                agreement = about.TextBox2.Text;
+                picture = about.PictureBox1.BackgroundImage != null;
+                icon = about.Icon != null;
+                about.Button1.PerformClick();
+            });
+
+            Assert.Contains("как есть", agreement);
+            Assert.True(picture);
+            Assert.True(icon);
+            Assert.False(MyProject.Forms.Form2.Visible);
+        }
     }
 }
