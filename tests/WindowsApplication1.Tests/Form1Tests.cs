@@ -169,7 +169,10 @@ namespace WindowsApplication1.Tests
         [Fact]
         public void Save_WritesTheLogToTheChosenFile()
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            // A folder of its own: the dialog lists the folder it saves into, and the whole temp folder,
+            // thousands of entries at times, makes Mono's list view fail in GDI+ while it paints.
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string path = Path.Combine(folder, "log.txt");
             this.form.CheckBox2.Checked = true;
             this.form.TextBox3.Text = "1 Век = 100 Год";
             this.form.SaveFileDialog1.FileName = path;
@@ -177,7 +180,7 @@ namespace WindowsApplication1.Tests
             this.WhileModal(() => this.form.Button3.PerformClick(), dialog => dialog.AcceptButton.PerformClick());
 
             Assert.Equal("1 Век = 100 Год", File.ReadAllText(path));
-            File.Delete(path);
+            Directory.Delete(folder, true);
         }
 
         [Fact]
