@@ -140,7 +140,7 @@ namespace WindowsApplication1
             else
             {
                 this.Button3.Visible = false; this.Button4.Visible = false; this.GroupBox3.Enabled = true; this.GroupBox5.Visible = false; this.GroupBox6.Visible = false; this.PictureBox2.Visible = true; this.CheckBox1.Enabled = true;
-                if (this.CheckBox1.Checked) { this.NumericUpDown1.Enabled = false; }
+                if (this.CheckBox1.Checked) { this.NumericUpDown1.Enabled = false; } else { this.NumericUpDown1.Enabled = true; }
             }
         }
         private void Button4_Click(object sender, EventArgs e) { TextBox3.Clear(); }

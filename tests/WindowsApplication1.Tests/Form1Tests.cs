@@ -153,8 +153,12 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
-        public void LeavingSeveralUnits_KeepsNoRoundingDigitsOff()
+        public void LeavingSeveralUnits_TurnsRoundingDigitsBackOn_UnlessNoRounding()
         {
+            this.form.CheckBox2.Checked = true;
+            this.form.CheckBox2.Checked = false;
+            Assert.True(this.form.NumericUpDown1.Enabled);
+
             this.form.CheckBox1.Checked = true;
             this.form.CheckBox2.Checked = true;
             this.form.CheckBox2.Checked = false;
