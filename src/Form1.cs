@@ -913,10 +913,10 @@ namespace WindowsApplication1
                         }
                     }
                     double result = Conversions.ToDouble(this.TextBox2.Text);
-                    int newDigits = Convert.ToInt32(this.NumericUpDown1.Value);
+                    int digits = Convert.ToInt32(this.NumericUpDown1.Value);
                     if (!this.CheckBox1.Checked)
                     {
-                        this.TextBox2.Text = Conversions.ToString(Math.Round(result, newDigits));
+                        this.TextBox2.Text = Conversions.ToString(Math.Round(result, digits));
                     }
                     else
                     {
@@ -925,7 +925,6 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    int firstIndex;
                     if (Operators.CompareString(this.ComboBox1.Text, "Время", false) == 0)
                     {
                         if (Operators.CompareString(this.ComboBox2.Text, "Век", false) == 0)
@@ -952,9 +951,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text);
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Век", false))
                             {
@@ -1017,9 +1015,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.00075006375541921;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Бар", false))
                             {
@@ -1138,9 +1135,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.0010936132983377;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Ангстрем", false))
                             {
@@ -1267,9 +1263,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.00000001;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Английский фунт", false))
                             {
@@ -1352,9 +1347,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.001;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Ватт", false))
                             {
@@ -1461,9 +1455,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.2;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Американская пинта", false))
                             {
@@ -1570,9 +1563,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.000001;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Акр", false))
                             {
@@ -1655,9 +1647,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.00032431906614786;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Километр в минуту (км/мин)", false))
                             {
@@ -1720,9 +1711,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text);
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Градус Кельвина (°K)", false))
                             {
@@ -1765,9 +1755,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 0.000001;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Террагерц (ТГц)", false))
                             {
@@ -1838,9 +1827,8 @@ namespace WindowsApplication1
                         {
                             value = Conversions.ToDouble(this.TextBox1.Text) / 1.60219E-12;
                         }
-                        firstIndex = 0;
                         int lastIndex = checked(this.ListBox1.SelectedItems.Count - 1);
-                        for (int i = firstIndex; i <= lastIndex; i = checked(i + 1))
+                        for (int i = 0; i <= lastIndex; i = checked(i + 1))
                         {
                             if (Operators.ConditionalCompareObjectEqual(this.ListBox1.SelectedItems[i], "Ватт-секунда (Вт·с)", false))
                             {
