@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 

@@ -1,10 +1,4 @@
-using System;
-using System.ComponentModel;
-using System.Configuration;
-using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace WindowsApplication1.My
 {
